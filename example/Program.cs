@@ -135,7 +135,7 @@ namespace Example
 	}
 
 	/// <summary>
-	/// Plays the game: every job once, through SXPluginSDKMgr.
+	/// Plays the game: every call once, through SXPluginSDKMgr.
 	/// </summary>
 	static class Program
 	{
